@@ -1,0 +1,8 @@
+using NationalInstruments.SystemLink.ServiceBase;
+
+namespace NationalInstruments.RepositoryService.Model.API
+{
+    public class ConfigureFeedsResponse : BaseResponse
+    {
+    }
+}

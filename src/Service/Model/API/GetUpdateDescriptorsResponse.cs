@@ -1,0 +1,10 @@
+using NationalInstruments.SystemLink.ServiceBase;
+using System.Collections.Generic;
+
+namespace NationalInstruments.RepositoryService.Model.API
+{
+    public class GetUpdateDescriptorsResponse
+    {
+        public IEnumerable<UpdateDescriptor> UpdateDescriptors { get; set; }
+    }
+}

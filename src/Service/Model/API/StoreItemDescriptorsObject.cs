@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace NationalInstruments.RepositoryService.Model.API
+{
+    public class StoreItemDescriptorsObject
+    {
+        public IEnumerable<StoreItemDescriptor> StoreItemDescriptors { get; set; }
+    }
+}
