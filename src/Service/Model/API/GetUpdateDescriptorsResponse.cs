@@ -1,4 +1,3 @@
-using NationalInstruments.SystemLink.ServiceBase;
 using System.Collections.Generic;
 
 namespace NationalInstruments.RepositoryService.Model.API
