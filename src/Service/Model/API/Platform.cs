@@ -8,5 +8,5 @@ namespace NationalInstruments.RepositoryService.Model.API
         Windows,
         [EnumMember(Value = "ni-linux-rt")]
         NiLinuxRt
-    };
+    }
 }
